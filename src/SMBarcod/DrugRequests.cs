@@ -1,0 +1,18 @@
+using Newtonsoft.Json;
+using UMKBRequests;
+
+namespace SMBarcod
+{
+    public class DrugRequests
+    { 
+        /// <summary>
+        /// Always returns false and leaves lsinfo untouched, so callers get no match.
+        /// </summary>
+        public static bool UMKBByGTIN(ref CalveTec.Drug lsinfo)
+        {
+            return false;
+
+        }
+
+    }
+}
