@@ -3,7 +3,6 @@ using MySqlConnector;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using CalveTec.Models;
-using SMCore;
 using System;
 using System.Dynamic;
 using System.Linq;

@@ -1,4 +1,5 @@
 namespace ServiceReference1 {
+    using ServiceReference2;
     using System;
     
     

@@ -1,6 +1,5 @@
 using BarcodeController;
 using System.Collections.Generic;
-using UMKBRequests;
 
 namespace BarcodeController.Controllers
 {

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using BarcodeController;
 using CalveTec;
 
 namespace CalveTec.Controllers
