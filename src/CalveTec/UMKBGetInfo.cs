@@ -135,7 +135,7 @@ namespace CalveTec
                     cmd2.Parameters.Add("barcode", MySqlDbType.VarChar);
                     cmd2.Parameters["barcode"].Value = barcode;
 
-                    string master_id = cmd2.ExecuteScalar() != null ? cmd2.ExecuteScalar().ToString() : "";
+                    string master_id = cmd2.ExecuteScalar()?.ToString() ?? "";
 
                     connection.Close();
                     return master_id;
@@ -161,9 +161,8 @@ namespace CalveTec
                     cmd2.Parameters.Add("@barcode", MySqlDbType.VarChar);
                     cmd2.Parameters["@barcode"].Value = barcode;
 
-                    // The INSERT yields no result set, so this returns an empty string, and
-                    // ExecuteScalar running twice inserts the row twice.
-                    string id = cmd2.ExecuteScalar() != null ? cmd2.ExecuteScalar().ToString() : "";
+                    // The INSERT yields no result set, so this returns an empty string.
+                    string id = cmd2.ExecuteScalar()?.ToString() ?? "";
 
                     connection.Close();
                     return id;
