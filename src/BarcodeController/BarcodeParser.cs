@@ -46,7 +46,7 @@ namespace BarcodeController
                 ExpiryDate = _ExpiryDate,
                 SerialNumber = _SerialNumber,
                 BatchNumder = _BatchNumder,
-                Expired = ExpiryDate_validate()
+                Expired = !ExpiryDate_validate()
             }; 
         }
 
@@ -169,8 +169,8 @@ namespace BarcodeController
                 return true; // Нет срока годности
             }
 
-            // Throws FormatException for anything not a valid ddMMyy date.
-            DateTime date = DateTime.ParseExact(_ExpiryDate, "ddMMyy", System.Globalization.CultureInfo.InvariantCulture);
+            // Throws FormatException for anything not a valid yyMMdd date (GS1 AI 17 is YYMMDD).
+            DateTime date = DateTime.ParseExact(_ExpiryDate, "yyMMdd", System.Globalization.CultureInfo.InvariantCulture);
 
             return date > DateTime.Now;
         }
