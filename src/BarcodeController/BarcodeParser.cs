@@ -130,7 +130,7 @@ namespace BarcodeController
 
             // A following AI is read only if at least two characters remain after the six-digit
             // date.
-            if (value.Length > (start + _ExpiryDate).Length + 1)
+            if (value.Length > value.IndexOf(start) + (start + _ExpiryDate).Length + 1)
                 parser = value.Substring(value.IndexOf(start) + start.Length + 6, 2);
             else
                 parser = "";

@@ -161,8 +161,8 @@ namespace CalveTec
                     cmd2.Parameters.Add("@barcode", MySqlDbType.VarChar);
                     cmd2.Parameters["@barcode"].Value = barcode;
 
-                    // The INSERT yields no result set, so this returns an empty string.
-                    string id = cmd2.ExecuteScalar()?.ToString() ?? "";
+                    // The INSERT yields no result set; the id of the inserted row is LastInsertedId.
+                    string id = cmd2.ExecuteNonQuery() > 0 ? cmd2.LastInsertedId.ToString() : "";
 
                     connection.Close();
                     return id;

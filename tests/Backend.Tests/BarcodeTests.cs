@@ -39,6 +39,7 @@ namespace Backend.Tests
         [InlineData("0104601234567890174912311012345\u001d21ABCDEF", "04601234567890", "491231", "12345", "ABCDEF", false)]
         [InlineData("010460123456789017200101" + "21SER1\u001d10LOT1", "04601234567890", "200101", "LOT1", "SER1", true)]
         [InlineData("010460123456789021SER2\u001d10LOT2", "04601234567890", null, "LOT2", "SER2", false)]
+        [InlineData("010460123456789017491231\u001d10LOT3", "04601234567890", "491231", "LOT3", null, false)]
         [InlineData("4601234567890", "04601234567890", null, null, null, false)]
         public void Parser_ReadsEachGroup(string code, string gtin, string date, string batch, string serial, bool expired)
         {
