@@ -24,19 +24,19 @@ namespace BarcodeController
         {
             // Brackets become spaces so each AI group ends up as its own space-separated token.
             _Barcode = _Barcode.Replace("<FNC1>", "").Replace("(", " ").Replace(")", "").Trim();
-            string parser;
-            _IdentificationNumber = ReadIdentificationNumber(_Barcode, "01", out parser);
+            string ai;
+            _IdentificationNumber = ReadIdentificationNumber(_Barcode, "01", out ai);
 
             int i = 0;
-            // The first token is read from the parser returned for the identification number;
+            // The first token is read with the AI returned after the identification number;
             // later tokens take their first two digits as the AI.
             foreach (var item in _Barcode.Split(" "))
             {
                 if( i > 0)
-                   parser = item.Substring(0, 2);
+                   ai = item.Substring(0, 2);
 
                 // The trailing space lets ReadSubStr find an end marker on the last value.
-                ReadCode(item + " ", parser, i);
+                ReadCode(item + " ", ai, i);
                 i++;
             }
 
@@ -50,19 +50,19 @@ namespace BarcodeController
             }; 
         }
 
-        private void ReadCode(string code, string parser, int part = 0)
+        private void ReadCode(string code, string ai, int part = 0)
         {
             // Only the first token still carries the identification number ahead of its AI, so
             // later tokens use an empty prefix.
-            string temp = _IdentificationNumber;
+            string prefix = _IdentificationNumber;
             if (part > 0)
-                temp = "";
+                prefix = "";
 
-            if (parser == "17")
+            if (ai == "17")
             {
-                _ExpiryDate = ReadExpiryDate(code, temp + "17", out parser);
+                _ExpiryDate = ReadExpiryDate(code, prefix + "17", out ai);
 
-                if (parser == "10")
+                if (ai == "10")
                 {
                     // Null checks keep a value found in an earlier token from being overwritten.
                     if (_BatchNumder == null)
@@ -71,7 +71,7 @@ namespace BarcodeController
                     if (_SerialNumber == null)
                         _SerialNumber = ReadSubStr(code, _BatchNumder + "21", " ");
                 } 
-                else if (parser == "21")
+                else if (ai == "21")
                 {
                     if (_SerialNumber == null)
                         _SerialNumber = ReadSubStr(code, _ExpiryDate + "21", " ");
@@ -82,18 +82,18 @@ namespace BarcodeController
             }
             else
             {
-                if (parser == "21")
+                if (ai == "21")
                 {
-                    _SerialNumber = ReadSubStr(code, temp + "21", " ");
+                    _SerialNumber = ReadSubStr(code, prefix + "21", " ");
                 }
-                else if (parser == "10")
+                else if (ai == "10")
                 {
-                    _BatchNumder = ReadSubStr(code, temp + "10", " ");
+                    _BatchNumder = ReadSubStr(code, prefix + "10", " ");
                 }
             }
         }
 
-        private string ReadIdentificationNumber(string value, string sep, out string parser)
+        private string ReadIdentificationNumber(string value, string sep, out string ai)
         {
             int start = 0;
 
@@ -112,28 +112,28 @@ namespace BarcodeController
             // no further AI.
             try
             {
-                parser = value.Substring(value.IndexOf(_IdentificationNumber) + _IdentificationNumber.Length, 2);
+                ai = value.Substring(value.IndexOf(_IdentificationNumber) + _IdentificationNumber.Length, 2);
             }
             catch (Exception)
             {
                 // Данные кончились
-                parser = "";
+                ai = "";
             }
 
             
             return _IdentificationNumber;
         }
 
-        private string ReadExpiryDate(string value, string start, out string parser)
+        private string ReadExpiryDate(string value, string start, out string ai)
         {
             _ExpiryDate = value.Substring(value.IndexOf(start) + start.Length, 6);
 
             // A following AI is read only if at least two characters remain after the six-digit
             // date.
             if (value.Length > value.IndexOf(start) + (start + _ExpiryDate).Length + 1)
-                parser = value.Substring(value.IndexOf(start) + start.Length + 6, 2);
+                ai = value.Substring(value.IndexOf(start) + start.Length + 6, 2);
             else
-                parser = "";
+                ai = "";
 
 
             
