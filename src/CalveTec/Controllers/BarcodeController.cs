@@ -14,15 +14,15 @@ namespace CalveTec.Controllers
         {
             if (barcodes != null)
             {
-                BarcodesRes BarcodeList = new BarcodesRes() { BarcodesParamsList = new List<Barcode>() };
-                foreach (BarcodeString barcod in barcodes.BarcodesList)
+                BarcodesRes barcodesRes = new BarcodesRes() { BarcodesParamsList = new List<Barcode>() };
+                foreach (BarcodeString barcodeString in barcodes.BarcodesList)
                 {
-                    BarcodeParser barcodeParser = new BarcodeParser(barcod.Barcode);
+                    BarcodeParser barcodeParser = new BarcodeParser(barcodeString.Barcode);
                     Barcode barcode = barcodeParser.codeParser();
-                    BarcodeList.BarcodesParamsList.Add(barcode);
+                    barcodesRes.BarcodesParamsList.Add(barcode);
                 }
                 // Yielded only after every barcode is parsed.
-                yield  return BarcodeList;
+                yield  return barcodesRes;
             }
         }
     }
